@@ -65,6 +65,21 @@ namespace IMVoiceRecorderActiveXLib
 	}
 	
 	/// <summary>
+	/// What a ConversationStart handler tells the control to do with the conversation that starts:
+	/// leave it, record it to a file named from szBaseFileName (its full name comes back in
+	/// ConversationEnd), or stream it through ConversationStream and the GetAudioData methods.
+	/// </summary>
+	public enum eConversationStartAction
+	{
+		
+		eCSA_Ignore = 0,
+		
+		eCSA_Record = 1,
+		
+		eCSA_Stream = 2,
+	}
+	
+	/// <summary>
 	/// Outgoing dispinterface the control raises its events through. The sink helper implements it,
 	/// and each DispId here must match the id the control uses when it invokes the sink.
 	/// </summary>
@@ -258,6 +273,27 @@ namespace IMVoiceRecorderActiveXLib
 	
 	[global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
 	public delegate void _DIMVoiceRecorderActiveXEvents_ConversationStreamEventHandler([global::System.Runtime.InteropServices.InAttribute()] int nConnId, [global::System.Runtime.InteropServices.InAttribute()] int nId, [global::System.Runtime.InteropServices.InAttribute()] int nSamplesCount);
+	
+	/// <summary>
+	/// The .NET face of the control's events. ComEventInterface names the event provider that the
+	/// runtime creates when a handler is first added on the control.
+	/// </summary>
+	[global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+	[global::System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(global::IMVoiceRecorderActiveXLib._DIMVoiceRecorderActiveXEvents), typeof(global::IMVoiceRecorderActiveXLib._DIMVoiceRecorderActiveXEvents_EventProvider))]
+	public interface _DIMVoiceRecorderActiveXEvents_Event
+	{
+		event _DIMVoiceRecorderActiveXEvents_ConnectionEstablishedEventHandler ConnectionEstablished;
+		
+		event _DIMVoiceRecorderActiveXEvents_ConnectionLostEventHandler ConnectionLost;
+		
+		event _DIMVoiceRecorderActiveXEvents_CallButtonClickedEventHandler CallButtonClicked;
+		
+		event _DIMVoiceRecorderActiveXEvents_ConversationStartEventHandler ConversationStart;
+		
+		event _DIMVoiceRecorderActiveXEvents_ConversationEndEventHandler ConversationEnd;
+		
+		event _DIMVoiceRecorderActiveXEvents_ConversationStreamEventHandler ConversationStream;
+	}
 	
 	sealed partial class _DIMVoiceRecorderActiveXEvents_EventProvider : global::IMVoiceRecorderActiveXLib._DIMVoiceRecorderActiveXEvents_Event, global::System.IDisposable
 	{
@@ -721,6 +757,17 @@ namespace IMVoiceRecorderActiveXLib
 	}
 	
 	/// <summary>
+	/// Coclass interface that callers create: new IMVoiceRecorderActiveX() makes an
+	/// IMVoiceRecorderActiveXClass.
+	/// </summary>
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.GuidAttribute("F6B88B1E-519B-46E8-A749-C5448E90E62B")]
+	[global::System.Runtime.InteropServices.CoClassAttribute(typeof(global::IMVoiceRecorderActiveXLib.IMVoiceRecorderActiveXClass))]
+	public interface IMVoiceRecorderActiveX : global::IMVoiceRecorderActiveXLib._DIMVoiceRecorderActiveX, global::IMVoiceRecorderActiveXLib._DIMVoiceRecorderActiveXEvents_Event
+	{
+	}
+	
+	/// <summary>
 	/// Creatable COM class for the control; its Guid is the class id COM uses to instantiate it.
 	/// The members carry no managed bodies, so the runtime forwards each call to the COM object.
 	/// ComSourceInterfaces names the events interface the control raises; names in that string are
@@ -796,5 +843,23 @@ namespace IMVoiceRecorderActiveXLib
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
 		[global::System.Runtime.InteropServices.DispIdAttribute(11)]
 		public virtual extern void GetAudioDataArray([global::System.Runtime.InteropServices.InAttribute()] int nSampleIndex, [global::System.Runtime.InteropServices.InAttribute()] int nSamplesCount, out int lpnTarget);
+		
+		[method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+		public virtual extern event global::IMVoiceRecorderActiveXLib._DIMVoiceRecorderActiveXEvents_ConnectionEstablishedEventHandler ConnectionEstablished;
+		
+		[method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+		public virtual extern event global::IMVoiceRecorderActiveXLib._DIMVoiceRecorderActiveXEvents_ConnectionLostEventHandler ConnectionLost;
+		
+		[method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+		public virtual extern event global::IMVoiceRecorderActiveXLib._DIMVoiceRecorderActiveXEvents_CallButtonClickedEventHandler CallButtonClicked;
+		
+		[method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+		public virtual extern event global::IMVoiceRecorderActiveXLib._DIMVoiceRecorderActiveXEvents_ConversationStartEventHandler ConversationStart;
+		
+		[method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+		public virtual extern event global::IMVoiceRecorderActiveXLib._DIMVoiceRecorderActiveXEvents_ConversationEndEventHandler ConversationEnd;
+		
+		[method: global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=global::System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+		public virtual extern event global::IMVoiceRecorderActiveXLib._DIMVoiceRecorderActiveXEvents_ConversationStreamEventHandler ConversationStream;
 	}
 }
