@@ -187,63 +187,63 @@ namespace IMVoiceRecorderActiveXLib
 		/// </summary>
 		public int m_dwCookie;
 		
-		public void ConnectionEstablished(int a, int b, string c, int d)
+		public void ConnectionEstablished(int nConnId, int nProcessId, string szExeFile, int nIsHooked)
 		{
 			// A helper made for another event has a null delegate here, so this check turns events
 			// it was not created for into no-ops.
 			if ((this.m_ConnectionEstablishedDelegate != null))
 			{
-				this.m_ConnectionEstablishedDelegate(a, b, c, d);
+				this.m_ConnectionEstablishedDelegate(nConnId, nProcessId, szExeFile, nIsHooked);
 				return;
 			}
 		}
 		
-		public void ConnectionLost(int a)
+		public void ConnectionLost(int nConnId)
 		{
 			if ((this.m_ConnectionLostDelegate != null))
 			{
-				this.m_ConnectionLostDelegate(a);
+				this.m_ConnectionLostDelegate(nConnId);
 				return;
 			}
 		}
 		
-		public void CallButtonClicked(int a, string b, string c)
+		public void CallButtonClicked(int nConnId, string szMyName, string szOthersName)
 		{
 			if ((this.m_CallButtonClickedDelegate != null))
 			{
-				this.m_CallButtonClickedDelegate(a, b, c);
+				this.m_CallButtonClickedDelegate(nConnId, szMyName, szOthersName);
 				return;
 			}
 		}
 		
 		/// <summary>
-		/// e and f are in/out. Whatever the handler leaves in them is marshalled back to the
-		/// control as the conversation's action and base file name. With no delegate set, both go
-		/// back as they came in.
+		/// nAction and szBaseFileName are in/out. Whatever the handler leaves in them is marshalled
+		/// back to the control as the conversation's action and base file name. With no delegate
+		/// set, both go back as they came in.
 		/// </summary>
-		public void ConversationStart(int a, int b, string c, string d, ref eConversationStartAction e, ref string f)
+		public void ConversationStart(int nConnId, int nId, string szMyName, string szOthersName, ref eConversationStartAction nAction, ref string szBaseFileName)
 		{
 			if ((this.m_ConversationStartDelegate != null))
 			{
-				this.m_ConversationStartDelegate(a, b, c, d, ref e, ref f);
+				this.m_ConversationStartDelegate(nConnId, nId, szMyName, szOthersName, ref nAction, ref szBaseFileName);
 				return;
 			}
 		}
 		
-		public void ConversationEnd(int a, int b, string c)
+		public void ConversationEnd(int nConnId, int nId, string szFullFileName)
 		{
 			if ((this.m_ConversationEndDelegate != null))
 			{
-				this.m_ConversationEndDelegate(a, b, c);
+				this.m_ConversationEndDelegate(nConnId, nId, szFullFileName);
 				return;
 			}
 		}
 		
-		public void ConversationStream(int a, int b, int c)
+		public void ConversationStream(int nConnId, int nId, int nSamplesCount)
 		{
 			if ((this.m_ConversationStreamDelegate != null))
 			{
-				this.m_ConversationStreamDelegate(a, b, c);
+				this.m_ConversationStreamDelegate(nConnId, nId, nSamplesCount);
 				return;
 			}
 		}
