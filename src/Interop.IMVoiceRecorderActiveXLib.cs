@@ -327,27 +327,27 @@ namespace IMVoiceRecorderActiveXLib
 			// These sixteen bytes form the IID passed to FindConnectionPoint. The Guid(byte[])
 			// constructor requires exactly 16 bytes and throws otherwise.
 			global::System.Guid tempGuid = new global::System.Guid(new byte[] {
-																				global::System.Convert.ToByte(151),
-																				global::System.Convert.ToByte(123),
-																				global::System.Convert.ToByte(249),
-																				global::System.Convert.ToByte(253),
-																				global::System.Convert.ToByte(55),
-																				global::System.Convert.ToByte(134),
-																				global::System.Convert.ToByte(245),
-																				global::System.Convert.ToByte(75),
-																				global::System.Convert.ToByte(174),
-																				global::System.Convert.ToByte(77),
-																				global::System.Convert.ToByte(133),
-																				global::System.Convert.ToByte(146),
-																				global::System.Convert.ToByte(129),
-																				global::System.Convert.ToByte(22),
-																				global::System.Convert.ToByte(153),
-																				global::System.Convert.ToByte(114)});
+																				151,
+																				123,
+																				249,
+																				253,
+																				55,
+																				134,
+																				245,
+																				75,
+																				174,
+																				77,
+																				133,
+																				146,
+																				129,
+																				22,
+																				153,
+																				114});
 			// The ComTypes declaration turns a failing HRESULT into an exception. In that case
 			// m_ConnectionPoint and the list stay null, the exception reaches the add_ caller, and
 			// the finally block there releases the lock.
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-			this.m_ConnectionPoint = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+			this.m_ConnectionPoint = tempConnectionPoint;
 			// Init runs only while m_ConnectionPoint is null, and the list is null at those same
 			// times, so no advised helpers are lost here.
 			this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
