@@ -370,13 +370,11 @@ namespace IMVoiceRecorderActiveXLib
 				// control therefore calls each handler through a separate sink, even when several
 				// handlers are registered for the same event.
 				_DIMVoiceRecorderActiveXEvents_SinkHelper eventSinkHelper = new _DIMVoiceRecorderActiveXEvents_SinkHelper();
-				int tempInt = 0;
 				// Advise runs before the delegate is stored. An event the control raises in that
 				// gap reaches a helper whose delegates are all still null, and the helper's null
 				// check drops it. If Advise throws, the helper never enters the list, and the
 				// finally block still releases the lock.
-				this.m_ConnectionPoint.Advise(eventSinkHelper, out tempInt);
-				eventSinkHelper.m_dwCookie = tempInt;
+				this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
 				eventSinkHelper.m_ConnectionEstablishedDelegate = eventHandler;
 				this.m_aEventSinkHelpers.Add(eventSinkHelper);
 			}
@@ -445,9 +443,7 @@ namespace IMVoiceRecorderActiveXLib
 					this.Init();
 				}
 				_DIMVoiceRecorderActiveXEvents_SinkHelper eventSinkHelper = new _DIMVoiceRecorderActiveXEvents_SinkHelper();
-				int tempInt = 0;
-				this.m_ConnectionPoint.Advise(eventSinkHelper, out tempInt);
-				eventSinkHelper.m_dwCookie = tempInt;
+				this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
 				eventSinkHelper.m_ConnectionLostDelegate = eventHandler;
 				this.m_aEventSinkHelpers.Add(eventSinkHelper);
 			}
@@ -504,9 +500,7 @@ namespace IMVoiceRecorderActiveXLib
 					this.Init();
 				}
 				_DIMVoiceRecorderActiveXEvents_SinkHelper eventSinkHelper = new _DIMVoiceRecorderActiveXEvents_SinkHelper();
-				int tempInt = 0;
-				this.m_ConnectionPoint.Advise(eventSinkHelper, out tempInt);
-				eventSinkHelper.m_dwCookie = tempInt;
+				this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
 				eventSinkHelper.m_CallButtonClickedDelegate = eventHandler;
 				this.m_aEventSinkHelpers.Add(eventSinkHelper);
 			}
@@ -568,9 +562,7 @@ namespace IMVoiceRecorderActiveXLib
 					this.Init();
 				}
 				_DIMVoiceRecorderActiveXEvents_SinkHelper eventSinkHelper = new _DIMVoiceRecorderActiveXEvents_SinkHelper();
-				int tempInt = 0;
-				this.m_ConnectionPoint.Advise(eventSinkHelper, out tempInt);
-				eventSinkHelper.m_dwCookie = tempInt;
+				this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
 				eventSinkHelper.m_ConversationStartDelegate = eventHandler;
 				this.m_aEventSinkHelpers.Add(eventSinkHelper);
 			}
@@ -627,9 +619,7 @@ namespace IMVoiceRecorderActiveXLib
 					this.Init();
 				}
 				_DIMVoiceRecorderActiveXEvents_SinkHelper eventSinkHelper = new _DIMVoiceRecorderActiveXEvents_SinkHelper();
-				int tempInt = 0;
-				this.m_ConnectionPoint.Advise(eventSinkHelper, out tempInt);
-				eventSinkHelper.m_dwCookie = tempInt;
+				this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
 				eventSinkHelper.m_ConversationEndDelegate = eventHandler;
 				this.m_aEventSinkHelpers.Add(eventSinkHelper);
 			}
@@ -686,9 +676,7 @@ namespace IMVoiceRecorderActiveXLib
 					this.Init();
 				}
 				_DIMVoiceRecorderActiveXEvents_SinkHelper eventSinkHelper = new _DIMVoiceRecorderActiveXEvents_SinkHelper();
-				int tempInt = 0;
-				this.m_ConnectionPoint.Advise(eventSinkHelper, out tempInt);
-				eventSinkHelper.m_dwCookie = tempInt;
+				this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
 				eventSinkHelper.m_ConversationStreamDelegate = eventHandler;
 				this.m_aEventSinkHelpers.Add(eventSinkHelper);
 			}
